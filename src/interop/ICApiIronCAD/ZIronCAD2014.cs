@@ -163,13 +163,13 @@ namespace interop.ICApiIronCAD
         Z_ELEMENT_SHEETMETAL_SKETCHBEND = 50
     }
 
+    /// <summary>
+    /// Every nonzero value is a distinct power of two, so combinations are unique. For example,
+    /// FACE | EDGE = 6, which no single member uses.
+    /// </summary>
     [TypeIdentifier("0C40AF17-BFB7-4746-B9E6-AE387A3FDDEF", "interop.ICApiIronCAD.eZEntityType")]
     public enum eZEntityType
     {
-        /// <summary>
-        /// Every nonzero value is a distinct power of two, so combinations are unique. For example,
-        /// FACE | EDGE = 6, which no single member uses.
-        /// </summary>
         Z_ENTITY_NONE = 0,
         Z_ENTITY_BODY = 1,
         Z_ENTITY_FACE = 2,
@@ -179,13 +179,13 @@ namespace interop.ICApiIronCAD
         Z_ENTITY_2DCURVE = 32
     }
 
+    /// <summary>
+    /// UNDEF is 0 and NONE is 1, so "no environment" is a different value from "undefined".
+    /// Values from 2 upward are distinct bits.
+    /// </summary>
     [TypeIdentifier("0C40AF17-BFB7-4746-B9E6-AE387A3FDDEF", "interop.ICApiIronCAD.eZEnvType")]
     public enum eZEnvType
     {
-        /// <summary>
-        /// UNDEF is 0 and NONE is 1, so "no environment" is a different value from "undefined".
-        /// Values from 2 upward are distinct bits.
-        /// </summary>
         Z_ENV_UNDEF = 0,
         Z_ENV_NONE = 1,
         Z_ENV_SCENE = 2,
@@ -193,12 +193,12 @@ namespace interop.ICApiIronCAD
         Z_ENV_CUSTOM = 8
     }
 
+    /// <summary>
+    /// Z_OTHER is 8, not 2, so code must not assume the values are consecutive.
+    /// </summary>
     [TypeIdentifier("0C40AF17-BFB7-4746-B9E6-AE387A3FDDEF", "interop.ICApiIronCAD.eZRibbonBarType")]
     public enum eZRibbonBarType
     {
-        /// <summary>
-        /// Z_OTHER is 8, not 2, so code must not assume the values are consecutive.
-        /// </summary>
         Z_RIBBONBAR = 0,
         Z_STATUSBAR = 1,
         Z_OTHER = 8
